@@ -9,15 +9,11 @@ namespace vs.com.galretro.tewc.server.service
     {
         public void SIO_start(string EIO, string transport, string t)
         {
-
-            System.Console.WriteLine("EIO = {0}, transport = {1}, t = {2}", EIO, transport, t);
-
-            return;
+            Console.WriteLine("EIO = {0}, transport = {1}, t = {2}", EIO, transport, t);
         }
 
         public CallResult login(string id, string password)
         {
-
             return new CallResult(0, "登入成功");
         }
     }
